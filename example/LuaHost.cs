@@ -3,7 +3,10 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Text;
 using KeraLua;
+using SG;
+using SG.Animation;
 using SLua;
+using UnityEngine;
 
 /// <summary>
 /// The host's part, which Unity and the SLua runtime play in the game: a Lua state with the
@@ -23,6 +26,14 @@ public class LuaHost : IDisposable
 		Lua_UnityEngine_RemoteSettings.reg(l);
 		Lua_UnityEngine_RenderBuffer.reg(l);
 		Lua_UnityEngine_ParticleSystem_ForceOverLifetimeModule.reg(l);
+		Lua_FirebaseHelper.reg(l);
+		Lua_SG_MemoryInfo.reg(l);
+		Lua_SG_PostProcessStack.reg(l);
+		Lua_SG_Animation_SimpleBillboard.reg(l);
+		SetGlobal("billboard", new GameObject("billboard").AddComponent<SimpleBillboard>());
+		SetGlobal("post", new GameObject("post").AddComponent<PostProcessStack>());
+		SetGlobal("prefab", new GameObject("prefab"));
+		SetGlobal("camera", new GameObject("camera").transform);
 		SetGlobal("StartCoroutine", new LuaCSFunction(StartCoroutine));
 	}
 
