@@ -30,6 +30,7 @@ public class LuaHost : IDisposable
 		Lua_SG_MemoryInfo.reg(l);
 		Lua_SG_PostProcessStack.reg(l);
 		Lua_SG_Animation_SimpleBillboard.reg(l);
+		Lua_SG_Network_skynet_UdpMessage.reg(l);
 		SetGlobal("billboard", new GameObject("billboard").AddComponent<SimpleBillboard>());
 		SetGlobal("post", new GameObject("post").AddComponent<PostProcessStack>());
 		SetGlobal("prefab", new GameObject("prefab"));
