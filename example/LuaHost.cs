@@ -6,6 +6,7 @@ using KeraLua;
 using SG;
 using SG.Animation;
 using SLua;
+using TMPro;
 using UnityEngine;
 
 /// <summary>
@@ -31,6 +32,10 @@ public class LuaHost : IDisposable
 		Lua_SG_PostProcessStack.reg(l);
 		Lua_SG_Animation_SimpleBillboard.reg(l);
 		Lua_SG_Network_skynet_UdpMessage.reg(l);
+		Lua_TMPro_TMP_Text.reg(l);
+		var text = new GameObject("label");
+		text.AddComponent<RectTransform>();
+		SetGlobal("label", text.AddComponent<TMP_Text>());
 		SetGlobal("billboard", new GameObject("billboard").AddComponent<SimpleBillboard>());
 		SetGlobal("post", new GameObject("post").AddComponent<PostProcessStack>());
 		SetGlobal("prefab", new GameObject("prefab"));
