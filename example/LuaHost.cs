@@ -33,6 +33,8 @@ public class LuaHost : IDisposable
 		Lua_SG_Animation_SimpleBillboard.reg(l);
 		Lua_SG_Network_skynet_UdpMessage.reg(l);
 		Lua_TMPro_TMP_Text.reg(l);
+		Lua_SG_PoolManager.reg(l);
+		Lua_SG_AssetBundleManager.reg(l);
 		var text = new GameObject("label");
 		text.AddComponent<RectTransform>();
 		SetGlobal("label", text.AddComponent<TMP_Text>());
