@@ -38,8 +38,8 @@ namespace SG
 	/// </summary>
 	public class AssetBundleManager : SingletonManager<AssetBundleManager>
 	{
-		public static string AssetBundleInfoName = "AssetBundlesInfo.json";
-		public static string AssetBundleExtension = ".unity3d";
+		public const string AssetBundleInfoName = "AssetBundlesInfo.json";
+		public const string AssetBundleExtension = ".unity3d";
 
 		class LoadedBundle
 		{
