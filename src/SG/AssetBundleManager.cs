@@ -73,6 +73,11 @@ namespace SG
 			return Path.Combine(Application.persistentDataPath, fileName);
 		}
 
+		static string bundlePath(string bundleName)
+		{
+			return persistentPath(bundleName + AssetBundleExtension);
+		}
+
 		static AssetBundlesInfo loadPersistentInfo()
 		{
 			string path = persistentPath(AssetBundleInfoName);
@@ -175,7 +180,7 @@ namespace SG
 		{
 			foreach (AssetBundleInfo bundle in info.bundles)
 			{
-				string path = persistentPath(bundle.name + AssetBundleExtension);
+				string path = bundlePath(bundle.name);
 				if (!File.Exists(path) || new FileInfo(path).Length != bundle.size
 					|| !string.Equals(md5(File.ReadAllBytes(path)), bundle.md5, StringComparison.OrdinalIgnoreCase))
 				{
@@ -244,7 +249,7 @@ namespace SG
 			LoadedBundle entry;
 			UnityEngine.AssetBundle bundle = loaded.TryGetValue(bundleName, out entry)
 				? entry.bundle
-				: UnityEngine.AssetBundle.LoadFromFile(persistentPath(bundleName + AssetBundleExtension));
+				: UnityEngine.AssetBundle.LoadFromFile(bundlePath(bundleName));
 			if (bundle != null)
 				addUser(bundleName, bundle);
 			return bundle;
@@ -255,10 +260,10 @@ namespace SG
 			LoadedBundle entry;
 			if (loaded.TryGetValue(bundleName, out entry))
 			{
-				entry.users++;
+				addUser(bundleName, entry.bundle);
 				return new WaitForBundleLoad(entry.bundle);
 			}
-			return new WaitForBundleLoad(UnityEngine.AssetBundle.LoadFromFileAsync(persistentPath(bundleName + AssetBundleExtension)), bundle => {
+			return new WaitForBundleLoad(UnityEngine.AssetBundle.LoadFromFileAsync(bundlePath(bundleName)), bundle => {
 				if (bundle != null)
 					addUser(bundleName, bundle);
 			});
