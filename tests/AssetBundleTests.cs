@@ -57,6 +57,9 @@ public class AssetBundleTests : LuaTest
 			assert(select(2, mgr:UnloadAssetBundle('props', false, false)) == true)
 			local pools = SG.PoolManager.Instance
 			assert(select(2, pools:InitPool('knights', 'Knight', 1, 0, 0, nil, nil)) == true)
+			assert(select(2, pools:InitPool('knights', 'Knight', 1, 0, 0, nil, nil)) == false)
+			assert(select(2, mgr:UnloadAssetBundle('heroes', false, false)) == false)
+			assert(select(2, mgr:UnloadAssetBundle('heroes', false, false)) == true)
 			assert(select(2, pools:InitPool('dragons', 'Dragon', 1, 0, 0, nil, nil)) == false)");
 		foreach (AssetBundleInfo bundle in list.bundles)
 			Assert.True(File.Exists(Path.Combine(Application.persistentDataPath, bundle.name + AssetBundleManager.AssetBundleExtension)));

@@ -36,6 +36,11 @@ public class PoolTests : LuaTest
 			local mgr = SG.PoolManager.Instance
 			assert(select(2, mgr:GetObjectFromPool('bullets', '', 0, 0, 0, nil, nil)) == b)
 			mgr:ReturnObjectToPool(b)
+			mgr:ReturnObjectToPool(b)
+			assert(recycled == 2)");
+		Assert.Single(PoolManager.Instance.PoolDict["bullets"].idle);
+		Run(@"
+			local mgr = SG.PoolManager.Instance
 			mgr:ReturnObjectToPool(prefab)
 			mgr:PruneCache()");
 		Assert.Equal(2, PoolManager.Instance.PoolDict["bullets"].objects.Count);

@@ -26,6 +26,16 @@ public class RuntimeTests : LuaTest
 	}
 
 	[Fact]
+	public void AnObjectIsTheSameValueEachTimeItCrosses()
+	{
+		Run(@"
+			billboard.cameraToFace = camera
+			local seen = {[camera] = true}
+			collectgarbage()
+			assert(seen[billboard.cameraToFace] and rawequal(label.transform, label.transform))");
+	}
+
+	[Fact]
 	public void SettersWriteTheStructBack()
 	{
 		Run(@"

@@ -11,7 +11,8 @@ public class TextTests : LuaTest
 			assert(label.text == 'Hello' and label.fontSize == 20)
 			assert(label.preferredWidth == 50 and label.preferredHeight == 20)
 			label.fontStyle = 1
-			assert(label.isUsingBold == true)");
+			assert(label.isUsingBold == true)
+			assert(label:SetCharArray({'h', 'é'}) and label.text == 'hé')");
 	}
 
 	[Fact]

@@ -64,6 +64,8 @@ namespace SG
 
 		public bool InitPool(string poolName, string assetName, int size, PoolInflationType inflation, PoolRecycleType recycle, Action<GameObject> onSpawn, Action<GameObject> onRecycle)
 		{
+			if (pools.ContainsKey(poolName))
+				return false;
 			AssetBundleManager bundles = AssetBundleManager.Instance;
 			UnityEngine.AssetBundle bundle = bundles.GetAssetBundle(bundles.GetAssetBundleName(assetName));
 			GameObject prefab = bundle == null ? null : bundle.LoadAsset<GameObject>(assetName);
@@ -101,11 +103,11 @@ namespace SG
 			return go;
 		}
 
-		/// <summary>Puts an object back into the pool that made it; one that no pool made is left as it is.</summary>
+		/// <summary>Puts an object back into the pool that made it; one that no pool made, or that waits idle already, is left as it is.</summary>
 		public void ReturnObjectToPool(GameObject go)
 		{
 			Pool pool;
-			if (go == null || !owners.TryGetValue(go, out pool))
+			if (go == null || !owners.TryGetValue(go, out pool) || pool.idle.Contains(go))
 				return;
 			if (pool.onRecycle != null)
 				pool.onRecycle(go);

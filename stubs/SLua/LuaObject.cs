@@ -61,7 +61,9 @@ end";
 			// Every delegate handed to Lua lives as long as the state.
 			public readonly List<Delegate> keep = new List<Delegate>();
 			public readonly Dictionary<Type, int> metatables = new Dictionary<Type, int>();
-			public int glueRef, objectMetatable;
+			// The slot of each object that a userdata holds, so the same object gives the same userdata.
+			public readonly Dictionary<object, int> slots = new Dictionary<object, int>(ReferenceEqualityComparer.Instance);
+			public int glueRef, objectMetatable, userdataRef;
 			public LuaFunction gc, eq;
 			public List<KeyValuePair<string, LuaCSFunction>> members;
 		}
@@ -83,6 +85,8 @@ end";
 			L.NewTable();
 			setMetamethods(L, s);
 			s.objectMetatable = L.Ref(LuaRegistry.Index);
+			L.DoString("return setmetatable({}, { __mode = 'v' })");
+			s.userdataRef = L.Ref(LuaRegistry.Index);
 			return s;
 		}
 
@@ -106,6 +110,9 @@ end";
 				if (L != null && states.TryGetValue(L.MainThread, out s))
 				{
 					int index = Marshal.ReadInt32(L.ToUserData(1));
+					int slot;
+					if (s.objects[index] != null && s.slots.TryGetValue(s.objects[index], out slot) && slot == index)
+						s.slots.Remove(s.objects[index]);
 					s.objects[index] = null;
 					s.free.Push(index);
 				}
@@ -291,6 +298,16 @@ end";
 			else
 			{
 				int index;
+				bool reference = !o.GetType().IsValueType;
+				if (reference && s.slots.TryGetValue(o, out index))
+				{
+					L.RawGetInteger(LuaRegistry.Index, s.userdataRef);
+					bool alive = L.RawGetInteger(-1, index) == LuaType.UserData;
+					L.Remove(-2);
+					if (alive)
+						return;
+					L.Pop(1);
+				}
 				if (s.free.Count > 0)
 				{
 					index = s.free.Pop();
@@ -304,6 +321,14 @@ end";
 				Marshal.WriteInt32(L.NewUserData(sizeof(int)), index);
 				L.RawGetInteger(LuaRegistry.Index, metatable(s, o.GetType()));
 				L.SetMetaTable(-2);
+				if (reference)
+				{
+					s.slots[o] = index;
+					L.RawGetInteger(LuaRegistry.Index, s.userdataRef);
+					L.PushCopy(-2);
+					L.RawSetInteger(-2, index);
+					L.Pop(1);
+				}
 			}
 		}
 
@@ -353,7 +378,7 @@ end";
 				if (lt == LuaType.String)
 					return L.ToString(p, false);
 			}
-			else if (t == typeof(char) && lt == LuaType.String && L.RawLen(p) == 1)
+			else if (t == typeof(char) && lt == LuaType.String && L.ToString(p, false).Length == 1)
 				return L.ToString(p, false)[0];
 			else if (t.IsEnum)
 			{
