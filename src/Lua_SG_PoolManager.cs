@@ -7,8 +7,6 @@ using UnityEngine.Scripting;
 /// </summary>
 [Preserve]
 public class Lua_SG_PoolManager : LuaObject {
-	public Lua_SG_PoolManager() {}
-
 	[Preserve]
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	static public int InitPool(IntPtr l) {

@@ -7,8 +7,6 @@ using UnityEngine.Scripting;
 /// </summary>
 [Preserve]
 public class Lua_SG_PostProcessStack : LuaObject {
-	public Lua_SG_PostProcessStack() {}
-
 	[Preserve]
 	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
 	static public int get_scale(IntPtr l) {

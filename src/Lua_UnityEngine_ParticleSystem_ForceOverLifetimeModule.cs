@@ -9,10 +9,6 @@ using UnityEngine;
 [UnityEngine.Scripting.Preserve]
 public class Lua_UnityEngine_ParticleSystem_ForceOverLifetimeModule : SLua.LuaObject
 {
-	public Lua_UnityEngine_ParticleSystem_ForceOverLifetimeModule()
-	{
-	}
-
 	/// <summary>
 	/// Lua-side constructor. It takes no arguments and returns a default module struct whose fields
 	/// are all zero.
@@ -29,15 +25,15 @@ public class Lua_UnityEngine_ParticleSystem_ForceOverLifetimeModule : SLua.LuaOb
 			UnityEngine.ParticleSystem.ForceOverLifetimeModule o = default(UnityEngine.ParticleSystem.ForceOverLifetimeModule);
 			// Every function here pushes true first as a success flag. The values that follow are
 			// the real results, and the returned count includes the flag.
-			SLua.LuaObject.pushValue(l, true);
-			SLua.LuaObject.pushValue(l, o);
+			pushValue(l, true);
+			pushValue(l, o);
 			result = 2;
 		}
 		catch (Exception e)
 		{
 			// Exceptions must not unwind into the native Lua caller. error turns the exception
 			// into a Lua-side error, and its return value becomes the result count.
-			result = SLua.LuaObject.error(l, e);
+			result = error(l, e);
 		}
 		return result;
 	}
@@ -54,15 +50,15 @@ public class Lua_UnityEngine_ParticleSystem_ForceOverLifetimeModule : SLua.LuaOb
 		try
 		{
 			UnityEngine.ParticleSystem.ForceOverLifetimeModule forceOverLifetimeModule;
-			SLua.LuaObject.checkValueType<UnityEngine.ParticleSystem.ForceOverLifetimeModule>(l, 1, out forceOverLifetimeModule);
-			SLua.LuaObject.pushValue(l, true);
-			SLua.LuaObject.pushValue(l, forceOverLifetimeModule.enabled);
+			checkValueType<UnityEngine.ParticleSystem.ForceOverLifetimeModule>(l, 1, out forceOverLifetimeModule);
+			pushValue(l, true);
+			pushValue(l, forceOverLifetimeModule.enabled);
 			// Two results: the success flag and the value.
 			result = 2;
 		}
 		catch (Exception e)
 		{
-			result = SLua.LuaObject.error(l, e);
+			result = error(l, e);
 		}
 		return result;
 	}
@@ -79,23 +75,23 @@ public class Lua_UnityEngine_ParticleSystem_ForceOverLifetimeModule : SLua.LuaOb
 		try
 		{
 			UnityEngine.ParticleSystem.ForceOverLifetimeModule forceOverLifetimeModule;
-			SLua.LuaObject.checkValueType<UnityEngine.ParticleSystem.ForceOverLifetimeModule>(l, 1, out forceOverLifetimeModule);
+			checkValueType<UnityEngine.ParticleSystem.ForceOverLifetimeModule>(l, 1, out forceOverLifetimeModule);
 			bool enabled;
-			SLua.LuaObject.checkType(l, 2, out enabled);
+			checkType(l, 2, out enabled);
 			// forceOverLifetimeModule is a local copy of a struct, so this assignment alone does
 			// not reach the Lua-side value.
 			forceOverLifetimeModule.enabled = enabled;
 			// setBack writes the changed struct back into argument 1. If it is removed, the
 			// property change is lost as soon as this function returns. It must come after the
 			// assignment.
-			SLua.LuaObject.setBack(l, forceOverLifetimeModule);
-			SLua.LuaObject.pushValue(l, true);
+			setBack(l, forceOverLifetimeModule);
+			pushValue(l, true);
 			// One result, the flag. Setters return no value to Lua.
 			result = 1;
 		}
 		catch (Exception e)
 		{
-			result = SLua.LuaObject.error(l, e);
+			result = error(l, e);
 		}
 		return result;
 	}
@@ -108,14 +104,14 @@ public class Lua_UnityEngine_ParticleSystem_ForceOverLifetimeModule : SLua.LuaOb
 		try
 		{
 			UnityEngine.ParticleSystem.ForceOverLifetimeModule forceOverLifetimeModule;
-			SLua.LuaObject.checkValueType<UnityEngine.ParticleSystem.ForceOverLifetimeModule>(l, 1, out forceOverLifetimeModule);
-			SLua.LuaObject.pushValue(l, true);
-			SLua.LuaObject.pushValue(l, forceOverLifetimeModule.x);
+			checkValueType<UnityEngine.ParticleSystem.ForceOverLifetimeModule>(l, 1, out forceOverLifetimeModule);
+			pushValue(l, true);
+			pushValue(l, forceOverLifetimeModule.x);
 			result = 2;
 		}
 		catch (Exception e)
 		{
-			result = SLua.LuaObject.error(l, e);
+			result = error(l, e);
 		}
 		return result;
 	}
@@ -132,19 +128,19 @@ public class Lua_UnityEngine_ParticleSystem_ForceOverLifetimeModule : SLua.LuaOb
 		try
 		{
 			UnityEngine.ParticleSystem.ForceOverLifetimeModule forceOverLifetimeModule;
-			SLua.LuaObject.checkValueType<UnityEngine.ParticleSystem.ForceOverLifetimeModule>(l, 1, out forceOverLifetimeModule);
+			checkValueType<UnityEngine.ParticleSystem.ForceOverLifetimeModule>(l, 1, out forceOverLifetimeModule);
 			UnityEngine.ParticleSystem.MinMaxCurve x;
 			// MinMaxCurve is also a value type, so it is read with checkValueType instead of
 			// checkType.
-			SLua.LuaObject.checkValueType<UnityEngine.ParticleSystem.MinMaxCurve>(l, 2, out x);
+			checkValueType<UnityEngine.ParticleSystem.MinMaxCurve>(l, 2, out x);
 			forceOverLifetimeModule.x = x;
-			SLua.LuaObject.setBack(l, forceOverLifetimeModule);
-			SLua.LuaObject.pushValue(l, true);
+			setBack(l, forceOverLifetimeModule);
+			pushValue(l, true);
 			result = 1;
 		}
 		catch (Exception e)
 		{
-			result = SLua.LuaObject.error(l, e);
+			result = error(l, e);
 		}
 		return result;
 	}
@@ -157,14 +153,14 @@ public class Lua_UnityEngine_ParticleSystem_ForceOverLifetimeModule : SLua.LuaOb
 		try
 		{
 			UnityEngine.ParticleSystem.ForceOverLifetimeModule forceOverLifetimeModule;
-			SLua.LuaObject.checkValueType<UnityEngine.ParticleSystem.ForceOverLifetimeModule>(l, 1, out forceOverLifetimeModule);
-			SLua.LuaObject.pushValue(l, true);
-			SLua.LuaObject.pushValue(l, forceOverLifetimeModule.y);
+			checkValueType<UnityEngine.ParticleSystem.ForceOverLifetimeModule>(l, 1, out forceOverLifetimeModule);
+			pushValue(l, true);
+			pushValue(l, forceOverLifetimeModule.y);
 			result = 2;
 		}
 		catch (Exception e)
 		{
-			result = SLua.LuaObject.error(l, e);
+			result = error(l, e);
 		}
 		return result;
 	}
@@ -177,17 +173,17 @@ public class Lua_UnityEngine_ParticleSystem_ForceOverLifetimeModule : SLua.LuaOb
 		try
 		{
 			UnityEngine.ParticleSystem.ForceOverLifetimeModule forceOverLifetimeModule;
-			SLua.LuaObject.checkValueType<UnityEngine.ParticleSystem.ForceOverLifetimeModule>(l, 1, out forceOverLifetimeModule);
+			checkValueType<UnityEngine.ParticleSystem.ForceOverLifetimeModule>(l, 1, out forceOverLifetimeModule);
 			UnityEngine.ParticleSystem.MinMaxCurve y;
-			SLua.LuaObject.checkValueType<UnityEngine.ParticleSystem.MinMaxCurve>(l, 2, out y);
+			checkValueType<UnityEngine.ParticleSystem.MinMaxCurve>(l, 2, out y);
 			forceOverLifetimeModule.y = y;
-			SLua.LuaObject.setBack(l, forceOverLifetimeModule);
-			SLua.LuaObject.pushValue(l, true);
+			setBack(l, forceOverLifetimeModule);
+			pushValue(l, true);
 			result = 1;
 		}
 		catch (Exception e)
 		{
-			result = SLua.LuaObject.error(l, e);
+			result = error(l, e);
 		}
 		return result;
 	}
@@ -200,14 +196,14 @@ public class Lua_UnityEngine_ParticleSystem_ForceOverLifetimeModule : SLua.LuaOb
 		try
 		{
 			UnityEngine.ParticleSystem.ForceOverLifetimeModule forceOverLifetimeModule;
-			SLua.LuaObject.checkValueType<UnityEngine.ParticleSystem.ForceOverLifetimeModule>(l, 1, out forceOverLifetimeModule);
-			SLua.LuaObject.pushValue(l, true);
-			SLua.LuaObject.pushValue(l, forceOverLifetimeModule.z);
+			checkValueType<UnityEngine.ParticleSystem.ForceOverLifetimeModule>(l, 1, out forceOverLifetimeModule);
+			pushValue(l, true);
+			pushValue(l, forceOverLifetimeModule.z);
 			result = 2;
 		}
 		catch (Exception e)
 		{
-			result = SLua.LuaObject.error(l, e);
+			result = error(l, e);
 		}
 		return result;
 	}
@@ -220,17 +216,17 @@ public class Lua_UnityEngine_ParticleSystem_ForceOverLifetimeModule : SLua.LuaOb
 		try
 		{
 			UnityEngine.ParticleSystem.ForceOverLifetimeModule forceOverLifetimeModule;
-			SLua.LuaObject.checkValueType<UnityEngine.ParticleSystem.ForceOverLifetimeModule>(l, 1, out forceOverLifetimeModule);
+			checkValueType<UnityEngine.ParticleSystem.ForceOverLifetimeModule>(l, 1, out forceOverLifetimeModule);
 			UnityEngine.ParticleSystem.MinMaxCurve z;
-			SLua.LuaObject.checkValueType<UnityEngine.ParticleSystem.MinMaxCurve>(l, 2, out z);
+			checkValueType<UnityEngine.ParticleSystem.MinMaxCurve>(l, 2, out z);
 			forceOverLifetimeModule.z = z;
-			SLua.LuaObject.setBack(l, forceOverLifetimeModule);
-			SLua.LuaObject.pushValue(l, true);
+			setBack(l, forceOverLifetimeModule);
+			pushValue(l, true);
 			result = 1;
 		}
 		catch (Exception e)
 		{
-			result = SLua.LuaObject.error(l, e);
+			result = error(l, e);
 		}
 		return result;
 	}
@@ -243,14 +239,14 @@ public class Lua_UnityEngine_ParticleSystem_ForceOverLifetimeModule : SLua.LuaOb
 		try
 		{
 			UnityEngine.ParticleSystem.ForceOverLifetimeModule forceOverLifetimeModule;
-			SLua.LuaObject.checkValueType<UnityEngine.ParticleSystem.ForceOverLifetimeModule>(l, 1, out forceOverLifetimeModule);
-			SLua.LuaObject.pushValue(l, true);
-			SLua.LuaObject.pushValue(l, forceOverLifetimeModule.xMultiplier);
+			checkValueType<UnityEngine.ParticleSystem.ForceOverLifetimeModule>(l, 1, out forceOverLifetimeModule);
+			pushValue(l, true);
+			pushValue(l, forceOverLifetimeModule.xMultiplier);
 			result = 2;
 		}
 		catch (Exception e)
 		{
-			result = SLua.LuaObject.error(l, e);
+			result = error(l, e);
 		}
 		return result;
 	}
@@ -267,17 +263,17 @@ public class Lua_UnityEngine_ParticleSystem_ForceOverLifetimeModule : SLua.LuaOb
 		try
 		{
 			UnityEngine.ParticleSystem.ForceOverLifetimeModule forceOverLifetimeModule;
-			SLua.LuaObject.checkValueType<UnityEngine.ParticleSystem.ForceOverLifetimeModule>(l, 1, out forceOverLifetimeModule);
+			checkValueType<UnityEngine.ParticleSystem.ForceOverLifetimeModule>(l, 1, out forceOverLifetimeModule);
 			float xMultiplier;
-			SLua.LuaObject.checkType(l, 2, out xMultiplier);
+			checkType(l, 2, out xMultiplier);
 			forceOverLifetimeModule.xMultiplier = xMultiplier;
-			SLua.LuaObject.setBack(l, forceOverLifetimeModule);
-			SLua.LuaObject.pushValue(l, true);
+			setBack(l, forceOverLifetimeModule);
+			pushValue(l, true);
 			result = 1;
 		}
 		catch (Exception e)
 		{
-			result = SLua.LuaObject.error(l, e);
+			result = error(l, e);
 		}
 		return result;
 	}
@@ -290,14 +286,14 @@ public class Lua_UnityEngine_ParticleSystem_ForceOverLifetimeModule : SLua.LuaOb
 		try
 		{
 			UnityEngine.ParticleSystem.ForceOverLifetimeModule forceOverLifetimeModule;
-			SLua.LuaObject.checkValueType<UnityEngine.ParticleSystem.ForceOverLifetimeModule>(l, 1, out forceOverLifetimeModule);
-			SLua.LuaObject.pushValue(l, true);
-			SLua.LuaObject.pushValue(l, forceOverLifetimeModule.yMultiplier);
+			checkValueType<UnityEngine.ParticleSystem.ForceOverLifetimeModule>(l, 1, out forceOverLifetimeModule);
+			pushValue(l, true);
+			pushValue(l, forceOverLifetimeModule.yMultiplier);
 			result = 2;
 		}
 		catch (Exception e)
 		{
-			result = SLua.LuaObject.error(l, e);
+			result = error(l, e);
 		}
 		return result;
 	}
@@ -310,17 +306,17 @@ public class Lua_UnityEngine_ParticleSystem_ForceOverLifetimeModule : SLua.LuaOb
 		try
 		{
 			UnityEngine.ParticleSystem.ForceOverLifetimeModule forceOverLifetimeModule;
-			SLua.LuaObject.checkValueType<UnityEngine.ParticleSystem.ForceOverLifetimeModule>(l, 1, out forceOverLifetimeModule);
+			checkValueType<UnityEngine.ParticleSystem.ForceOverLifetimeModule>(l, 1, out forceOverLifetimeModule);
 			float yMultiplier;
-			SLua.LuaObject.checkType(l, 2, out yMultiplier);
+			checkType(l, 2, out yMultiplier);
 			forceOverLifetimeModule.yMultiplier = yMultiplier;
-			SLua.LuaObject.setBack(l, forceOverLifetimeModule);
-			SLua.LuaObject.pushValue(l, true);
+			setBack(l, forceOverLifetimeModule);
+			pushValue(l, true);
 			result = 1;
 		}
 		catch (Exception e)
 		{
-			result = SLua.LuaObject.error(l, e);
+			result = error(l, e);
 		}
 		return result;
 	}
@@ -333,14 +329,14 @@ public class Lua_UnityEngine_ParticleSystem_ForceOverLifetimeModule : SLua.LuaOb
 		try
 		{
 			UnityEngine.ParticleSystem.ForceOverLifetimeModule forceOverLifetimeModule;
-			SLua.LuaObject.checkValueType<UnityEngine.ParticleSystem.ForceOverLifetimeModule>(l, 1, out forceOverLifetimeModule);
-			SLua.LuaObject.pushValue(l, true);
-			SLua.LuaObject.pushValue(l, forceOverLifetimeModule.zMultiplier);
+			checkValueType<UnityEngine.ParticleSystem.ForceOverLifetimeModule>(l, 1, out forceOverLifetimeModule);
+			pushValue(l, true);
+			pushValue(l, forceOverLifetimeModule.zMultiplier);
 			result = 2;
 		}
 		catch (Exception e)
 		{
-			result = SLua.LuaObject.error(l, e);
+			result = error(l, e);
 		}
 		return result;
 	}
@@ -353,17 +349,17 @@ public class Lua_UnityEngine_ParticleSystem_ForceOverLifetimeModule : SLua.LuaOb
 		try
 		{
 			UnityEngine.ParticleSystem.ForceOverLifetimeModule forceOverLifetimeModule;
-			SLua.LuaObject.checkValueType<UnityEngine.ParticleSystem.ForceOverLifetimeModule>(l, 1, out forceOverLifetimeModule);
+			checkValueType<UnityEngine.ParticleSystem.ForceOverLifetimeModule>(l, 1, out forceOverLifetimeModule);
 			float zMultiplier;
-			SLua.LuaObject.checkType(l, 2, out zMultiplier);
+			checkType(l, 2, out zMultiplier);
 			forceOverLifetimeModule.zMultiplier = zMultiplier;
-			SLua.LuaObject.setBack(l, forceOverLifetimeModule);
-			SLua.LuaObject.pushValue(l, true);
+			setBack(l, forceOverLifetimeModule);
+			pushValue(l, true);
 			result = 1;
 		}
 		catch (Exception e)
 		{
-			result = SLua.LuaObject.error(l, e);
+			result = error(l, e);
 		}
 		return result;
 	}
@@ -376,15 +372,15 @@ public class Lua_UnityEngine_ParticleSystem_ForceOverLifetimeModule : SLua.LuaOb
 		try
 		{
 			UnityEngine.ParticleSystem.ForceOverLifetimeModule forceOverLifetimeModule;
-			SLua.LuaObject.checkValueType<UnityEngine.ParticleSystem.ForceOverLifetimeModule>(l, 1, out forceOverLifetimeModule);
-			SLua.LuaObject.pushValue(l, true);
+			checkValueType<UnityEngine.ParticleSystem.ForceOverLifetimeModule>(l, 1, out forceOverLifetimeModule);
+			pushValue(l, true);
 			// The enum is pushed as its underlying int, so Lua sees a number and not a name.
-			SLua.LuaObject.pushEnum(l, (int)forceOverLifetimeModule.space);
+			pushEnum(l, (int)forceOverLifetimeModule.space);
 			result = 2;
 		}
 		catch (Exception e)
 		{
-			result = SLua.LuaObject.error(l, e);
+			result = error(l, e);
 		}
 		return result;
 	}
@@ -397,19 +393,19 @@ public class Lua_UnityEngine_ParticleSystem_ForceOverLifetimeModule : SLua.LuaOb
 		try
 		{
 			UnityEngine.ParticleSystem.ForceOverLifetimeModule forceOverLifetimeModule;
-			SLua.LuaObject.checkValueType<UnityEngine.ParticleSystem.ForceOverLifetimeModule>(l, 1, out forceOverLifetimeModule);
+			checkValueType<UnityEngine.ParticleSystem.ForceOverLifetimeModule>(l, 1, out forceOverLifetimeModule);
 			UnityEngine.ParticleSystemSimulationSpace space;
 			// checkEnum reads argument 2 as ParticleSystemSimulationSpace. It pairs with
 			// get_space, which hands out the int value.
-			SLua.LuaObject.checkEnum<UnityEngine.ParticleSystemSimulationSpace>(l, 2, out space);
+			checkEnum<UnityEngine.ParticleSystemSimulationSpace>(l, 2, out space);
 			forceOverLifetimeModule.space = space;
-			SLua.LuaObject.setBack(l, forceOverLifetimeModule);
-			SLua.LuaObject.pushValue(l, true);
+			setBack(l, forceOverLifetimeModule);
+			pushValue(l, true);
 			result = 1;
 		}
 		catch (Exception e)
 		{
-			result = SLua.LuaObject.error(l, e);
+			result = error(l, e);
 		}
 		return result;
 	}
@@ -422,15 +418,15 @@ public class Lua_UnityEngine_ParticleSystem_ForceOverLifetimeModule : SLua.LuaOb
 		try
 		{
 			UnityEngine.ParticleSystem.ForceOverLifetimeModule forceOverLifetimeModule;
-			SLua.LuaObject.checkValueType<UnityEngine.ParticleSystem.ForceOverLifetimeModule>(l, 1, out forceOverLifetimeModule);
-			SLua.LuaObject.pushValue(l, true);
+			checkValueType<UnityEngine.ParticleSystem.ForceOverLifetimeModule>(l, 1, out forceOverLifetimeModule);
+			pushValue(l, true);
 			// Only the flag is exposed here, not any randomization amount.
-			SLua.LuaObject.pushValue(l, forceOverLifetimeModule.randomized);
+			pushValue(l, forceOverLifetimeModule.randomized);
 			result = 2;
 		}
 		catch (Exception e)
 		{
-			result = SLua.LuaObject.error(l, e);
+			result = error(l, e);
 		}
 		return result;
 	}
@@ -443,17 +439,17 @@ public class Lua_UnityEngine_ParticleSystem_ForceOverLifetimeModule : SLua.LuaOb
 		try
 		{
 			UnityEngine.ParticleSystem.ForceOverLifetimeModule forceOverLifetimeModule;
-			SLua.LuaObject.checkValueType<UnityEngine.ParticleSystem.ForceOverLifetimeModule>(l, 1, out forceOverLifetimeModule);
+			checkValueType<UnityEngine.ParticleSystem.ForceOverLifetimeModule>(l, 1, out forceOverLifetimeModule);
 			bool randomized;
-			SLua.LuaObject.checkType(l, 2, out randomized);
+			checkType(l, 2, out randomized);
 			forceOverLifetimeModule.randomized = randomized;
-			SLua.LuaObject.setBack(l, forceOverLifetimeModule);
-			SLua.LuaObject.pushValue(l, true);
+			setBack(l, forceOverLifetimeModule);
+			pushValue(l, true);
 			result = 1;
 		}
 		catch (Exception e)
 		{
-			result = SLua.LuaObject.error(l, e);
+			result = error(l, e);
 		}
 		return result;
 	}
@@ -465,19 +461,19 @@ public class Lua_UnityEngine_ParticleSystem_ForceOverLifetimeModule : SLua.LuaOb
 	[UnityEngine.Scripting.Preserve]
 	public static void reg(System.IntPtr l)
 	{
-		SLua.LuaObject.getTypeTable(l, "UnityEngine.ParticleSystem.ForceOverLifetimeModule");
+		getTypeTable(l, "UnityEngine.ParticleSystem.ForceOverLifetimeModule");
 		// Each property gets its getter and setter. The Lua-side member names must match these
 		// strings exactly.
-		SLua.LuaObject.addMember(l, "enabled", new SLua.LuaCSFunction(Lua_UnityEngine_ParticleSystem_ForceOverLifetimeModule.get_enabled), new SLua.LuaCSFunction(Lua_UnityEngine_ParticleSystem_ForceOverLifetimeModule.set_enabled), true);
-		SLua.LuaObject.addMember(l, "x", new SLua.LuaCSFunction(Lua_UnityEngine_ParticleSystem_ForceOverLifetimeModule.get_x), new SLua.LuaCSFunction(Lua_UnityEngine_ParticleSystem_ForceOverLifetimeModule.set_x), true);
-		SLua.LuaObject.addMember(l, "y", new SLua.LuaCSFunction(Lua_UnityEngine_ParticleSystem_ForceOverLifetimeModule.get_y), new SLua.LuaCSFunction(Lua_UnityEngine_ParticleSystem_ForceOverLifetimeModule.set_y), true);
-		SLua.LuaObject.addMember(l, "z", new SLua.LuaCSFunction(Lua_UnityEngine_ParticleSystem_ForceOverLifetimeModule.get_z), new SLua.LuaCSFunction(Lua_UnityEngine_ParticleSystem_ForceOverLifetimeModule.set_z), true);
-		SLua.LuaObject.addMember(l, "xMultiplier", new SLua.LuaCSFunction(Lua_UnityEngine_ParticleSystem_ForceOverLifetimeModule.get_xMultiplier), new SLua.LuaCSFunction(Lua_UnityEngine_ParticleSystem_ForceOverLifetimeModule.set_xMultiplier), true);
-		SLua.LuaObject.addMember(l, "yMultiplier", new SLua.LuaCSFunction(Lua_UnityEngine_ParticleSystem_ForceOverLifetimeModule.get_yMultiplier), new SLua.LuaCSFunction(Lua_UnityEngine_ParticleSystem_ForceOverLifetimeModule.set_yMultiplier), true);
-		SLua.LuaObject.addMember(l, "zMultiplier", new SLua.LuaCSFunction(Lua_UnityEngine_ParticleSystem_ForceOverLifetimeModule.get_zMultiplier), new SLua.LuaCSFunction(Lua_UnityEngine_ParticleSystem_ForceOverLifetimeModule.set_zMultiplier), true);
-		SLua.LuaObject.addMember(l, "space", new SLua.LuaCSFunction(Lua_UnityEngine_ParticleSystem_ForceOverLifetimeModule.get_space), new SLua.LuaCSFunction(Lua_UnityEngine_ParticleSystem_ForceOverLifetimeModule.set_space), true);
-		SLua.LuaObject.addMember(l, "randomized", new SLua.LuaCSFunction(Lua_UnityEngine_ParticleSystem_ForceOverLifetimeModule.get_randomized), new SLua.LuaCSFunction(Lua_UnityEngine_ParticleSystem_ForceOverLifetimeModule.set_randomized), true);
+		addMember(l, "enabled", get_enabled, set_enabled, true);
+		addMember(l, "x", get_x, set_x, true);
+		addMember(l, "y", get_y, set_y, true);
+		addMember(l, "z", get_z, set_z, true);
+		addMember(l, "xMultiplier", get_xMultiplier, set_xMultiplier, true);
+		addMember(l, "yMultiplier", get_yMultiplier, set_yMultiplier, true);
+		addMember(l, "zMultiplier", get_zMultiplier, set_zMultiplier, true);
+		addMember(l, "space", get_space, set_space, true);
+		addMember(l, "randomized", get_randomized, set_randomized, true);
 		// Installs constructor as the Lua-side constructor and records ValueType as the base type.
-		SLua.LuaObject.createTypeMetatable(l, new SLua.LuaCSFunction(Lua_UnityEngine_ParticleSystem_ForceOverLifetimeModule.constructor), typeof(UnityEngine.ParticleSystem.ForceOverLifetimeModule), typeof(ValueType));
+		createTypeMetatable(l, constructor, typeof(UnityEngine.ParticleSystem.ForceOverLifetimeModule), typeof(ValueType));
 	}
 }
