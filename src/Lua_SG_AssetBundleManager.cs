@@ -43,9 +43,9 @@ public class Lua_SG_AssetBundleManager : LuaObject {
     static public int LoadStreamingAssetsBundleInfo(IntPtr l) {
         try {
             SG.AssetBundleManager self = (SG.AssetBundleManager)checkSelf(l);
-            System.Collections.IEnumerator a1 = self.LoadStreamingAssetsBundleInfo();
+            System.Collections.IEnumerator ret = self.LoadStreamingAssetsBundleInfo();
             pushValue(l, true);
-            pushValue(l, a1);
+            pushValue(l, ret);
             return 2;
         }
         catch (Exception e) {
@@ -63,9 +63,9 @@ public class Lua_SG_AssetBundleManager : LuaObject {
     static public int ExtractAllAssetBundle(IntPtr l) {
         try {
             SG.AssetBundleManager self = (SG.AssetBundleManager)checkSelf(l);
-            System.Collections.IEnumerator a1 = self.ExtractAllAssetBundle();
+            System.Collections.IEnumerator ret = self.ExtractAllAssetBundle();
             pushValue(l, true);
-            pushValue(l, a1);
+            pushValue(l, ret);
             return 2;
         }
         catch (Exception e) {
@@ -165,9 +165,9 @@ public class Lua_SG_AssetBundleManager : LuaObject {
     static public int GetAllAssetBundles(IntPtr l) {
         try {
             SG.AssetBundleManager self = (SG.AssetBundleManager)checkSelf(l);
-            System.Collections.IEnumerator a1 = self.GetAllAssetBundles();
+            System.Collections.IEnumerator ret = self.GetAllAssetBundles();
             pushValue(l, true);
-            pushValue(l, a1);
+            pushValue(l, ret);
             return 2;
         }
         catch (Exception e) {
