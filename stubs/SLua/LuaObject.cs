@@ -454,13 +454,13 @@ end";
 			return true;
 		}
 
-		public static bool checkDelegate<T>(IntPtr l, int p, out Action<T> ua)
+		public static bool checkDelegate<T>(IntPtr l, int p, out Action<T> v)
 		{
 			Lua L = Lua.FromIntPtr(l);
 			LuaType lt = L.Type(p);
 			if (lt == LuaType.Nil)
 			{
-				ua = null;
+				v = null;
 				return true;
 			}
 			if (lt != LuaType.Function)
@@ -468,7 +468,7 @@ end";
 			L.PushCopy(p);
 			int function = L.Ref(LuaRegistry.Index);
 			Lua main = L.MainThread;
-			ua = arg =>
+			v = arg =>
 			{
 				main.RawGetInteger(LuaRegistry.Index, function);
 				pushValue(main.Handle, arg);
